@@ -1,0 +1,15 @@
+using FunShots.Properties;
+using Xunit;
+
+namespace FunShots.Tests {
+    public class SettingsTests {
+        [Fact]
+        public void DefaultIsOneSynchronizedInstanceThatSavesAndReloads() {
+            Settings settings = Settings.Default;
+            Assert.Same(settings, Settings.Default);
+            Assert.True(settings.IsSynchronized);
+            settings.Save();
+            settings.Reload();
+        }
+    }
+}
